@@ -1,0 +1,11 @@
+using PageTypeBuilder;
+
+namespace TemplateFoundation.PageTypes
+{
+    /// <summary>
+    /// Base class of the standard page type.
+    /// </summary>
+    public class StandardPageBase : TypedPageData
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using PageTypeBuilder;
+
+namespace TemplateFoundation.PageTypes
+{
+    /// <summary>
+    /// Base class of the start page type.
+    /// </summary>
+    public class StartPageBase : TypedPageData
+    {
+    }
+}
